@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Collections.Generic;
 using DevExpress.Xpo.Metadata;
-using DevExpress.Xpo.DB.Exceptions;
 using System.Data.SqlClient;
 using System.Text.RegularExpressions;
 using System.Diagnostics;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using DevExpress.Xpo.Metadata;
-using DevExpress.Data.Helpers;
 using Expand.Extensions;
 using Expand.Attributes;
 
