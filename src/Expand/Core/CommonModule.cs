@@ -36,7 +36,7 @@ namespace Expand.Core
                 {
                     // Hands the path to the shell so the default application for the file type
                     // opens it. Any launch failure is returned as a message, not thrown.
-                    Process.Start(DataPathsModule.GetLocalFilePath(File));
+                    Process.Start(new ProcessStartInfo(DataPathsModule.GetLocalFilePath(File)) { UseShellExecute = true });
                 }
                 catch (Exception e)
                 {
