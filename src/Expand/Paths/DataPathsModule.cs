@@ -26,7 +26,7 @@ namespace Expand.Paths
 
         public static string GetBaseStoragePath ()
         {
-            var ApplicationFolders = Environment.CurrentDirectory.Split("\\".ToCharArray());
+            var ApplicationFolders = Environment.CurrentDirectory.Split("\\/".ToCharArray());
 
             var result = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
                                      "eXpand", ApplicationFolders[ApplicationFolders.Length - 1]);
@@ -43,7 +43,7 @@ namespace Expand.Paths
 
         public static String GetUpdatePath ()
         {
-            return GetLocalFilePath(@"Updates\");
+            return GetLocalFilePath("Updates" + Path.DirectorySeparatorChar);
         }
 
         public static String GetUpdatePath (String FileName)
