@@ -169,7 +169,7 @@ namespace Expand.Importer
             var i = 0;
             while (Index > 25)
             {
-                fColumn += char.ToUpper(AlphaIndex(i)).ToString();
+                fColumn = char.ToUpper(AlphaIndex(i)).ToString();
                 Index -= 26;
                 i++;
             }
