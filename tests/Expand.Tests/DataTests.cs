@@ -38,6 +38,17 @@ namespace Expand.Tests
         }
 
         [Fact]
+        public void SqlCmdLinesCarryTheConnectionAndQuoteEachArgument()
+        {
+            var login = DatalayerHelper.GetSqlCmdLineForFile("XpoProvider=MSSqlServer;Data Source=db1;User Id=sa;Password=p\"w;Initial Catalog=Sales;", "update.sql");
+            var integrated = DatalayerHelper.GetSqlCmdLineForCommand(@"Data Source=.\SQLEXPRESS;Initial Catalog=Sales;Integrated Security=True", "SELECT \"x\"");
+
+            Assert.Equal("sqlcmd", login.FileName);
+            Assert.Equal("-S \"db1\" -U \"sa\" -P \"p\\\"w\" -d \"Sales\" -i \"update.sql\"", login.Arguments);
+            Assert.Equal("-S \".\\SQLEXPRESS\" -E -d \"Sales\" -Q \"SELECT \\\"x\\\"\"", integrated.Arguments);
+        }
+
+        [Fact]
         public void ExpandDictionaryAddsAClassOnce()
         {
             var dictionary = new ExpandDictionary();

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using DevExpress.Data.Filtering;
 using Expand.Attributes;
@@ -37,6 +38,17 @@ namespace Expand.Tests
             Assert.Equal(new[] { name, postCode }, fields);
             Assert.True(name.CompareTo("Post Code") < 0);
             Assert.Equal(new[] { ImportColumn.ValueTypeEnum.FromExcel, ImportColumn.ValueTypeEnum.EnteredValue }, new EnumList<ImportColumn.ValueTypeEnum>());
+        }
+
+        [Fact]
+        public void ExcelColumnsAreNamedAToZThenAAOn()
+        {
+            var columns = new ExcelColumnCollection();
+            for (var i = 0; i < 702; i++)
+                columns.Add();
+
+            Assert.Equal(new[] { "A", "Z", "AA", "AZ", "BA", "ZZ" }, new[] { 0, 25, 26, 51, 52, 701 }.Select(i => columns[i].Title));
+            Assert.Equal("Post Code", new ExcelColumn(2, "PostCode").Title);
         }
     }
 }
