@@ -176,7 +176,7 @@ namespace AbrService
         private XElement BusinessEntity(Entity entity, bool includeHistory)
         {
             var names = entity.Names.Where(name => includeHistory || name.Current)
-                                    .OrderBy(name => Math.Max(1, Array.IndexOf(NameTypes, name.Type)))
+                                    .OrderBy(name => Array.IndexOf(NameTypes, name.Type))
                                     .ThenBy(name => !name.Current);
             return new XElement(Tns + "businessEntity",
                 new XElement(Tns + "recordLastUpdatedDate", Date(registerUpdated)),
