@@ -53,6 +53,7 @@ namespace Expand.Tests
             Assert.Equal(results.Select(result => result.SearchScore).OrderByDescending(score => score), results.Select(result => result.SearchScore));
             Assert.All(results.Skip(1), result => Assert.InRange(result.SearchScore, 1, 99));
             Assert.Contains(results, result => result.Name == "Southern Cross Bakery Pty Ltd" && result.ABNDisplay == "71246813570 (Cancelled)");
+            Assert.Empty(ExpandABR.ABRSearchResult.GetABRSearchResultList((SearchResultsRecord[])null));
         }
 
         [Fact]

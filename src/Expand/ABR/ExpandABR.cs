@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.ServiceModel;
 using System.Threading.Tasks;
 using ABRSearch;
 
@@ -315,8 +316,9 @@ namespace Expand.ABR
             {
                 if ((ExtendedInfo == null))
                 {
+                    var entity = await abr.GetEntityByABNAsync(SimpleInfo.ABN[0].identifierValue);
                     ExtendedInfo = new List<ResponseBusinessEntity>();
-                    ExtendedInfo.Add(await abr.GetEntityByABNAsync(SimpleInfo.ABN[0].identifierValue));
+                    ExtendedInfo.Add(entity);
                 }
             }
 
@@ -324,8 +326,8 @@ namespace Expand.ABR
             {
                 List<ABRSearchResult> ABRSearchResultList = new List<ABRSearchResult>();
 
-                // A null records array, which a search with no matches may produce, throws here.
-                foreach (var SearchResults in SearchRecords)
+                // A null records array, which a search with no matches may produce, gives an empty list.
+                foreach (var SearchResults in SearchRecords ?? new SearchResultsRecord[0])
                 {
                     ABRSearchResultList.Add(new ABRSearchResult(SearchResults));
                 }
@@ -340,9 +342,10 @@ namespace Expand.ABR
         public async Task<ResponseBusinessEntity> GetEntityByABNAsync(string ABN)
         {
             var result = await webservice.ABRSearchByABNAsync(ABN, "Y", ABRAuthKey);
-
-            // The direct cast throws InvalidCastException when the service returns an exception
-            // record instead of an entity.
+            if (result.ABRPayloadSearchResults.response.Item is ResponseException)
+            {
+                throw (new Exception(((ResponseException)result.ABRPayloadSearchResults.response.Item).exceptionDescription));
+            }
             return (ResponseBusinessEntity)(result.ABRPayloadSearchResults.response.Item);
         }
 
@@ -350,12 +353,16 @@ namespace Expand.ABR
         private bool disposedValue = false;
 
         /// <summary>
-        /// Drops the client reference only. The SOAP client itself is not closed here.
+        /// Closes the SOAP client, or aborts it when it has faulted, and drops the reference.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
             if (!disposedValue)
             {
+                if (disposing)
+                {
+                    if (webservice.State == CommunicationState.Faulted) webservice.Abort(); else webservice.Close();
+                }
                 webservice = null;
             }
             disposedValue = true;
