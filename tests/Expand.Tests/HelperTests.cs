@@ -96,6 +96,8 @@ namespace Expand.Tests
         public void EmailsMustBeWellFormedAndPhonesAreAllAccepted()
         {
             Assert.True(ValidationModule.IsValidEmail("jane.citizen@example.com.au"));
+            Assert.True(ValidationModule.IsValidEmail("1jane@example.com"));
+            Assert.True(ValidationModule.IsValidEmail("j@example.com"));
             Assert.False(ValidationModule.IsValidEmail("jane@localhost"));
             Assert.False(ValidationModule.IsValidEmail("not an address"));
             Assert.False(ValidationModule.IsValidEmail(null));
