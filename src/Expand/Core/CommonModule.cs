@@ -212,8 +212,7 @@ namespace Expand.Core
         {
             string Location = typeof(TypeOfAssemblyToGetVersionOf).Assembly.Location;
 
-            // The lock only guards the check and add. The read below happens outside it, which is
-            // fine while entries are only ever added.
+            // The lock guards the check, the add and the read.
             lock (FileVersionCache)
             {
 
@@ -223,8 +222,8 @@ namespace Expand.Core
                     // string and gives 0.0.
                     FileVersionCache.Add(Location, FileVersionInfo.GetVersionInfo(Location).FileVersion);
                 }
+                return FileVersionCache[Location];
             }
-            return FileVersionCache[Location];
         }
 
         public static long GetVersionNumber<TypeOfAssemblyToGetVersionOf>()

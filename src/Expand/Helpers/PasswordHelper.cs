@@ -47,9 +47,9 @@ namespace Expand.Helpers
             var Colors = new[] { "red", "blue", "yellow", "orange", "pink", "green", "violet", "purple", "olive", "black", "white" };
             var Animals = new[] { "eagle", "dog", "fish", "cat", "elephant", "bird", "cow", "goat", "pig", "duck", "snake", "frog" };
 
-            p += Specials[NextSecure(0, Specials.Length - 1)].ToString() +
-                Colors[NextSecure(0, Colors.Length - 1)] +
-                Animals[NextSecure(0, Animals.Length - 1)].ToCamelCase() +
+            p += Specials[NextSecure(0, Specials.Length)].ToString() +
+                Colors[NextSecure(0, Colors.Length)] +
+                Animals[NextSecure(0, Animals.Length)].ToCamelCase() +
                 DateTime.Now.Second.ToString().PadLeft(2, '0');
 
             return p;
