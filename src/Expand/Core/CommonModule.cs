@@ -154,9 +154,9 @@ namespace Expand.Core
         /// <summary>
         /// reads the version number from a string populated by GetVersionString and creates a system.version object
         /// </summary>
-        public static Version GetVersionInfo<TypeOfAssemblyTOGetVersionOf>()
+        public static Version GetVersionInfo<TypeOfAssemblyToGetVersionOf>()
         {
-            return GetVersionInfo(GetVersionString<TypeOfAssemblyTOGetVersionOf>());
+            return GetVersionInfo(GetVersionString<TypeOfAssemblyToGetVersionOf>());
         }
 
         /// <summary>
