@@ -320,8 +320,8 @@ namespace Expand.Core
         public override object ConvertToStorageType(object value)
         {
             // The unboxing cast throws on null or a non-Rectangle value.
-            var varSize = (System.Drawing.Rectangle)value;
-            return string.Format("{0},{1},{2},{3}", varSize.X, varSize.Y, varSize.Width, varSize.Height);
+            var varRectangle = (System.Drawing.Rectangle)value;
+            return string.Format("{0},{1},{2},{3}", varRectangle.X, varRectangle.Y, varRectangle.Width, varRectangle.Height);
         }
 
         public override Type StorageType
